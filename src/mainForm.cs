@@ -69,13 +69,11 @@ namespace scron_manager
                         using (StreamReader sr = new StreamReader(myStream))
                         {
                             String line;
-                            String s = "";
-                            // The separator is written before every line except the first, so a
-                            // three-line file becomes "a\nb\nc" with no trailing newline.
+                            // Every line ends with "\n", as the template and LIST lines do, so a
+                            // job added after opening starts a line of its own.
                             while ((line = sr.ReadLine()) != null)
                             {
-                                joblistRichTextBox.AppendText(s + line);
-                                s = "\n";
+                                joblistRichTextBox.AppendText(line + "\n");
                             }
                         }
                         
@@ -267,13 +265,14 @@ namespace scron_manager
            StringReader reader = new StringReader(joblistRichTextBox.Text);
 
            jobString = reader.ReadLine();
-           // Sending stops at the first empty line, so jobs below a blank line are never sent. An
-           // empty list sends nothing.
-           while (jobString != null && !jobString.Equals(""))
+           // Empty lines are skipped, so jobs below a blank line are sent too. An empty list
+           // sends nothing.
+           while (jobString != null)
            {
-               comm.WriteData("ADD " + jobString);
+               if (!jobString.Equals(""))
+                   comm.WriteData("ADD " + jobString);
                jobString = reader.ReadLine();
-               // Each ADD is followed by a 400 ms pause on the UI thread, so a list of 10 jobs
+               // Each line is followed by a 400 ms pause on the UI thread, so a list of 10 jobs
                // keeps the form unresponsive for about 4 s.
                Thread.Sleep(400);
            } 
