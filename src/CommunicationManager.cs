@@ -36,7 +36,6 @@ namespace scron_manager
 
         public bool OpenPort()
         {
-            ClosePort();
             comPort.BaudRate = int.Parse(BaudRate);
             comPort.DataBits = int.Parse(DataBits);
             comPort.StopBits = (StopBits)Enum.Parse(typeof(StopBits), StopBits);

@@ -8,8 +8,8 @@ using Xunit;
 
 namespace scron_manager.Tests
 {
-    // Jobs 9 to 15 against stubs/scron_device.py on a link of the tests' own; needs LD_PRELOAD of
-    // stubs/ptyioctl.so, as the README's test command sets it.
+    // The device's jobs through the window, against stubs/scron_device.py on a link of the tests'
+    // own; needs LD_PRELOAD of stubs/ptyioctl.so, as the README's test command sets it.
     public class DeviceTests : IDisposable
     {
         const string Link = "/dev/ttyUSBscrontest";
@@ -49,7 +49,7 @@ namespace scron_manager.Tests
         {
             Ui.Find<ComboBox>(form, "serialportList").SelectedItem = Link;
             Press("openSerialPortButton");
-            Assert.True(Ui.WaitFor(() => Log.Contains("LIST")));
+            WaitForLog("LIST");
         }
 
         void Send(string command)
