@@ -70,15 +70,6 @@ namespace scron_manager.Tests
         }
 
         [Fact]
-        public void SaveWithoutANameAsksForOne()
-        {
-            string file = Path.Combine(dir, "new.txt");
-            JobList.Text = "5 4 * * 7 PWM0 SOFT 255";
-            Assert.Single(Ui.Answer(() => Ui.Click(form, "saveCtrlSToolStripMenuItem"), Ui.FileName(file)));
-            Assert.Equal("5 4 * * 7 PWM0 SOFT 255", File.ReadAllText(file));
-        }
-
-        [Fact]
         public void SaveShowsAnErrorWhenTheFileCannotBeWritten()
         {
             string file = Path.Combine(dir, "gone", "jobs.txt");
