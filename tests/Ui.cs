@@ -62,6 +62,9 @@ namespace scron_manager.Tests
         // Types a path into Mono's file dialog (its second combo box is the file name) and accepts.
         public static Action<Form> FileName(string path)
         {
+            // The dialog opens in the desktop folder when the folder it last showed is gone, and
+            // then refuses every name if that folder is missing, as on a machine with no desktop.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolderOption.DoNotVerify));
             return dialog =>
             {
                 dialog.Controls.OfType<ComboBox>().ElementAt(1).Text = path;
