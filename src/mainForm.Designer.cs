@@ -34,7 +34,7 @@ namespace scron_manager
             this.joblistRichTextBox = new System.Windows.Forms.RichTextBox();
             this.jobComboBox = new System.Windows.Forms.ComboBox();
             this.addJobButton = new System.Windows.Forms.Button();
-            this.loadJobLisButton = new System.Windows.Forms.Button();
+            this.loadJobListButton = new System.Windows.Forms.Button();
             this.addJobListButton = new System.Windows.Forms.Button();
             this.replaceJobListButton = new System.Windows.Forms.Button();
             this.scronGroupBox = new System.Windows.Forms.GroupBox();
@@ -232,23 +232,23 @@ namespace scron_manager
             this.addJobButton.UseVisualStyleBackColor = true;
             this.addJobButton.Click += new System.EventHandler(this.jobAddButton_Click);
             // 
-            // loadJobLisButton
+            // loadJobListButton
             // 
-            this.loadJobLisButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.loadJobLisButton.Enabled = false;
-            this.loadJobLisButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
-            this.loadJobLisButton.Image = ((System.Drawing.Image)(resources.GetObject("loadJobLisButton.Image")));
-            this.loadJobLisButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.loadJobLisButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.loadJobLisButton.Location = new System.Drawing.Point(3, 186);
-            this.loadJobLisButton.Name = "loadJobLisButton";
-            this.loadJobLisButton.Size = new System.Drawing.Size(108, 26);
-            this.loadJobLisButton.TabIndex = 8;
-            this.loadJobLisButton.Text = "Прочитать";
-            this.loadJobLisButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.scronToolTips.SetToolTip(this.loadJobLisButton, "Прочитать список задач из планировщика scron");
-            this.loadJobLisButton.UseVisualStyleBackColor = true;
-            this.loadJobLisButton.Click += new System.EventHandler(this.loadJobLisButton_Click);
+            this.loadJobListButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.loadJobListButton.Enabled = false;
+            this.loadJobListButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            this.loadJobListButton.Image = ((System.Drawing.Image)(resources.GetObject("loadJobListButton.Image")));
+            this.loadJobListButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.loadJobListButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.loadJobListButton.Location = new System.Drawing.Point(3, 186);
+            this.loadJobListButton.Name = "loadJobListButton";
+            this.loadJobListButton.Size = new System.Drawing.Size(108, 26);
+            this.loadJobListButton.TabIndex = 8;
+            this.loadJobListButton.Text = "Прочитать";
+            this.loadJobListButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.scronToolTips.SetToolTip(this.loadJobListButton, "Прочитать список задач из планировщика scron");
+            this.loadJobListButton.UseVisualStyleBackColor = true;
+            this.loadJobListButton.Click += new System.EventHandler(this.loadJobListButton_Click);
             // 
             // addJobListButton
             // 
@@ -440,7 +440,7 @@ namespace scron_manager
             // 
             this.buttonsGroupBox.Anchor = System.Windows.Forms.AnchorStyles.Top;
             this.buttonsGroupBox.Controls.Add(this.addJobListButton);
-            this.buttonsGroupBox.Controls.Add(this.loadJobLisButton);
+            this.buttonsGroupBox.Controls.Add(this.loadJobListButton);
             this.buttonsGroupBox.Controls.Add(this.openSerialPortButton);
             this.buttonsGroupBox.Controls.Add(this.replaceJobListButton);
             this.buttonsGroupBox.Controls.Add(this.serialportList);
@@ -516,7 +516,7 @@ namespace scron_manager
         private System.Windows.Forms.ComboBox jobComboBox;
         private System.Windows.Forms.Button replaceJobListButton;
         private System.Windows.Forms.Button addJobListButton;
-        private System.Windows.Forms.Button loadJobLisButton;
+        private System.Windows.Forms.Button loadJobListButton;
         private System.Windows.Forms.RichTextBox joblistRichTextBox;
         private System.Windows.Forms.ToolStripMenuItem newToolStripMenuItem;
         private System.Windows.Forms.ComboBox serialportList;

@@ -187,7 +187,7 @@ namespace scron_manager
                 comm.ClosePort();
                 // ╥хяхЁ№ сє фхь юЄърчршЄ№ё  юЄъЁ√трҐ№ яюЁҐ
                 sendButton.Enabled = false;
-                loadJobLisButton.Enabled = false;
+                loadJobListButton.Enabled = false;
                 addJobListButton.Enabled = false;
                 replaceJobListButton.Enabled = false;
                 commandComboBox.Enabled = false;
@@ -229,7 +229,7 @@ namespace scron_manager
                 {
                     sendButton.Enabled = true;
                     commandComboBox.Enabled = true;
-                    loadJobLisButton.Enabled = true;
+                    loadJobListButton.Enabled = true;
                     addJobListButton.Enabled = true;
                     replaceJobListButton.Enabled = true;
                     setdatetimeButton.Enabled = true;
@@ -249,7 +249,7 @@ namespace scron_manager
         }
 
         // ╤ўшҐрҐ№ ёяшёюъ ъюьрэф шч scron
-        private void loadJobLisButton_Click(object sender, EventArgs e)
+        private void loadJobListButton_Click(object sender, EventArgs e)
         {
             joblistRichTextBox.Text = "";
             // The flag is set before LIST is written, so it is already on when the reply comes

@@ -108,7 +108,7 @@ namespace scron_manager.Tests
             Send("ADD 30 * * * * ON 1 T=300 #каждый час");
             Send("ADD 0 22 * * 1-5 OFF ALL");
             JobList.Text = "stale";
-            Press("loadJobLisButton");
+            Press("loadJobListButton");
             WaitForLog("Jobs found: 2");
             Assert.Equal("30 * * * * ON 1 T=300 #каждый час\n0 22 * * 1-5 OFF ALL\n", JobList.Text);
         }
@@ -120,7 +120,7 @@ namespace scron_manager.Tests
             Send("ADD 0 0 * * 3 STROBE 0");
             JobList.Text = "* * * * * ON 0 T=10 #каждую минуту\n\n5 4 * * 7 PWM0 SOFT 255\n";
             Press("addJobListButton");
-            Press("loadJobLisButton");
+            Press("loadJobListButton");
             WaitForLog("Jobs found: 3");
             Assert.Equal("0 0 * * 3 STROBE 0\n* * * * * ON 0 T=10 #каждую минуту\n5 4 * * 7 PWM0 SOFT 255\n", JobList.Text);
         }
@@ -132,7 +132,7 @@ namespace scron_manager.Tests
             Send("ADD 0 0 * * 3 STROBE 0");
             JobList.Text = "59 23 31 12 * ON 0 T=60 #в 23:59";
             Press("replaceJobListButton");
-            Press("loadJobLisButton");
+            Press("loadJobListButton");
             WaitForLog("Jobs found: 1");
             Assert.Equal("59 23 31 12 * ON 0 T=60 #в 23:59\n", JobList.Text);
         }
