@@ -29,7 +29,7 @@ namespace scron_manager
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.joblistGroupBox = new System.Windows.Forms.GroupBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.joblistLabel = new System.Windows.Forms.Label();
             this.jobLabel = new System.Windows.Forms.Label();
             this.joblistRichTextBox = new System.Windows.Forms.RichTextBox();
             this.jobComboBox = new System.Windows.Forms.ComboBox();
@@ -150,7 +150,7 @@ namespace scron_manager
             // joblistGroupBox
             // 
             this.joblistGroupBox.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.joblistGroupBox.Controls.Add(this.label1);
+            this.joblistGroupBox.Controls.Add(this.joblistLabel);
             this.joblistGroupBox.Controls.Add(this.jobLabel);
             this.joblistGroupBox.Controls.Add(this.joblistRichTextBox);
             this.joblistGroupBox.Controls.Add(this.jobComboBox);
@@ -163,14 +163,14 @@ namespace scron_manager
             this.joblistGroupBox.TabStop = false;
             this.joblistGroupBox.Text = "Задачи";
             // 
-            // label1
+            // joblistLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(6, 61);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(98, 17);
-            this.label1.TabIndex = 15;
-            this.label1.Text = "Список задач";
+            this.joblistLabel.AutoSize = true;
+            this.joblistLabel.Location = new System.Drawing.Point(6, 61);
+            this.joblistLabel.Name = "joblistLabel";
+            this.joblistLabel.Size = new System.Drawing.Size(98, 17);
+            this.joblistLabel.TabIndex = 15;
+            this.joblistLabel.Text = "Список задач";
             // 
             // jobLabel
             // 
@@ -533,6 +533,6 @@ namespace scron_manager
         private SerialLogTextBox serialOutput;
         private System.Windows.Forms.Label jobLabel;
         private System.Windows.Forms.ToolTip scronToolTips;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label joblistLabel;
     }
 }
