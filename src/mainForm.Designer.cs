@@ -141,7 +141,7 @@ namespace scron_manager
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Size = new System.Drawing.Size(194, 22);
             this.aboutToolStripMenuItem.Text = "О программе";
-            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.оПрограммеToolStripMenuItem_Click);
+            this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // openFileDialog1
             // 
@@ -230,7 +230,7 @@ namespace scron_manager
             this.addJobButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.scronToolTips.SetToolTip(this.addJobButton, "Добавить задачу в конец списка");
             this.addJobButton.UseVisualStyleBackColor = true;
-            this.addJobButton.Click += new System.EventHandler(this.jobAddButton_Click);
+            this.addJobButton.Click += new System.EventHandler(this.addJobButton_Click);
             // 
             // loadJobListButton
             // 
@@ -488,7 +488,7 @@ namespace scron_manager
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Scron-mini manager";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.mainForm_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.joblistGroupBox.ResumeLayout(false);

@@ -25,7 +25,7 @@ namespace scron_manager
 
         // --- ░═║ ME╬▐ ---
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void mainForm_Load(object sender, EventArgs e)
         {
             // ╟агЁєчър ёяшёър ё√Ґ√є яюЁ Є√ 
             comm.SetPortNameValues(serialportList);
@@ -91,7 +91,7 @@ namespace scron_manager
         // --- ║┴╦└╩╬ ╟└─└╫ ---
 
         // ─юсртшҐ№ ъюьрэфє т ёяшёюъ ъюьрэф
-        private void jobAddButton_Click(object sender, EventArgs e)
+        private void addJobButton_Click(object sender, EventArgs e)
         { 
             joblistRichTextBox.AppendText(jobComboBox.Text + "\n");
         }
@@ -329,7 +329,7 @@ namespace scron_manager
 
         }
 
-        private void оПрограммеToolStripMenuItem_Click(object sender, EventArgs e)
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AboutBox1 abox = new AboutBox1();
             abox.Show();
