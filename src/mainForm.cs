@@ -99,16 +99,14 @@ namespace scron_manager
         // ╤юєваэшҐ№ ёяшёюъ ъюьрэф ў хЁч ёъЁшяҐр 
         private void savecrontabfile(Boolean saveas)
         {
-            Boolean b=saveas;
-
             // An empty name means no file has been opened or saved yet, so plain Save falls
             // through to the Save As dialog.
             if (crontabfilename == "")
             {
-                b=true;
+                saveas=true;
             }
            
-            if (b)
+            if (saveas)
             {
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.Filter = "All files (*.*)|*.*|txt files (*.txt)|*.txt";
